@@ -460,6 +460,13 @@ namespace Core.Models.protobuf {
     IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
+  [Serializable, ProtoContract(Name=@"PlayerCommendationInfo")]
+  public  class PlayerCommendationInfo : IExtensible {
+    private IExtension extensionObject;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
   [Serializable, ProtoContract(Name=@"CMsgGC_GlobalGame_Subscribe")]
   public  class CMsgGC_GlobalGame_Subscribe : IExtensible {
     private ulong _ticket = default(ulong);
