@@ -272,7 +272,7 @@ namespace Core.Models.protobuf {
       set { _path = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"file", DataFormat = DataFormat.Default)]
+    [ProtoMember(3, IsRequired = false, Name=@"file", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string file {
       get { return _file; }
@@ -477,8 +477,8 @@ namespace Core.Models.protobuf {
     /// 10. A ticket of 1 costs one byte, and one with the top bit set costs ten. A ticket of 0 is
     /// not sent at all.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ticket", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    [ProtoMember(1, IsRequired = false, Name=@"ticket", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(ulong))]
     public ulong ticket {
       get { return _ticket; }
       set { _ticket = value; }
@@ -496,8 +496,8 @@ namespace Core.Models.protobuf {
     /// <summary>
     /// A negative timeleft costs ten bytes, as with the other signed int fields.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"timeleft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
+    [ProtoMember(1, IsRequired = false, Name=@"timeleft", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
     public int timeleft {
       get { return _timeleft; }
       set { _timeleft = value; }
@@ -513,22 +513,22 @@ namespace Core.Models.protobuf {
     private uint _msperpoint = default(uint);
     private IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ticket", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    [ProtoMember(1, IsRequired = false, Name=@"ticket", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(ulong))]
     public ulong ticket {
       get { return _ticket; }
       set { _ticket = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"gametimems", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(uint))]
+    [ProtoMember(2, IsRequired = false, Name=@"gametimems", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(uint))]
     public uint gametimems {
       get { return _gametimems; }
       set { _gametimems = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"msperpoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(uint))]
+    [ProtoMember(3, IsRequired = false, Name=@"msperpoint", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(uint))]
     public uint msperpoint {
       get { return _msperpoint; }
       set { _msperpoint = value; }
@@ -546,8 +546,8 @@ namespace Core.Models.protobuf {
     private int _acknowledged;
     private IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"acknowledged", DataFormat = DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
+    [ProtoMember(1, IsRequired = false, Name=@"acknowledged", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
     public int acknowledged {
       get { return _acknowledged; }
       set { _acknowledged = value; }
@@ -576,8 +576,8 @@ namespace Core.Models.protobuf {
     private int _os = default(int);
     private IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ticket", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    [ProtoMember(1, IsRequired = false, Name=@"ticket", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(ulong))]
     public ulong ticket {
       get { return _ticket; }
       set { _ticket = value; }
@@ -586,8 +586,8 @@ namespace Core.Models.protobuf {
     /// <summary>
     /// A negative os value is sign-extended and costs ten bytes, and 0 is omitted.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"os", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
+    [ProtoMember(2, IsRequired = false, Name=@"os", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
     public int os {
       get { return _os; }
       set { _os = value; }
